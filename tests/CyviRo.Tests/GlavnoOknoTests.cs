@@ -1,0 +1,199 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Text;
+using System.Threading;
+using System.Windows.Forms;
+using CyviRo.Nastavitve;
+using Xunit;
+using static CyviRo.Tests.Pomocnik;
+
+namespace CyviRo.Tests
+{
+    public class GlavnoOknoTests
+    {
+        const string Odin = "M=0.17.34.51.68.1;DN=Odin-1;DM=CSL-ODIN;V=2.1.0;I=W;WI=127.0.0.1;SS=Lab;S0C=4001;S0D=4101;ST=1310;HTP=4201";
+        const string Pcw = "M=0.17.34.51.68.3;DN=Pcw-1;DM=PCW-232;V=1.6.0;I=E;EI=127.0.0.2;S0C=4003;S0D=4103;ST=65;HTP=4203";
+
+        [Fact]
+        public void ZagonPreberePrevodInNastavitve()
+        {
+            GlavnoOkno okno = NovoOkno(4321);
+
+            Assert.Same(okno, Program.pt);
+            Assert.Equal("Serial to network interfaces", okno.Text);
+            Assert.Equal("Error", okno.prevod["Messages"]["mError"]);
+            Assert.Equal(4321, okno.nastavitve.UdpVrata);
+            Assert.Equal("4321", Polje<TextBox>(okno, "tbUdpVrata").Text);
+            Assert.Contains("English", Polje<ComboBox>(okno, "cbJezik").Items.Cast<string>());
+            Assert.True(File.Exists(NastavitveRazred.XMLDatoteka));
+        }
+
+        [Fact]
+        public void IskanjeNavedeNapraveInOdgovorIstegaMacZamenjaVrstico()
+        {
+            using (UdpClient naprave = Naprave())
+            {
+                GlavnoOkno okno = NovoOkno(Vrata(naprave));
+                DataGridView seznam = Isci(okno, naprave, Odin, Pcw);
+
+                Assert.Equal(new[] { "Device ID", "Model", "Version", "MAC", "Interface", "IP", "WIFI", "RSSI", "Connected" },
+                    seznam.Columns.Cast<DataGridViewColumn>().Where(c => c.Visible).Select(c => c.HeaderText));
+                Assert.Equal("0:11:22:33:44:3", ((Vmesnik)seznam.Rows[1].DataBoundItem).Macx);
+                Assert.Equal(DataGridViewSelectionMode.FullRowSelect, seznam.SelectionMode);
+                Assert.True(seznam.MultiSelect);
+
+                // A bad answer is skipped, and a later answer from a listed device replaces its row.
+                IPEndPoint prejemnik = new IPEndPoint(IPAddress.Loopback, ((IPEndPoint)Polje<UdpClient>(okno, "udp").Client.LocalEndPoint).Port);
+                Poslji(naprave, prejemnik, "M=0.17.x");
+                Poslji(naprave, prejemnik, Pcw.Replace("Pcw-1", "Pcw-2"));
+                Cakaj(() => seznam.Rows.Count == 2 && ((Vmesnik)seznam.Rows[1].DataBoundItem).DeviceId == "Pcw-2");
+                Assert.Equal("Odin-1", ((Vmesnik)seznam.Rows[0].DataBoundItem).DeviceId);
+            }
+        }
+
+        [Fact]
+        public void PosodobitevPosljeDatotekoNapravi()
+        {
+            GlavnoOkno okno = NovoOkno();
+            TcpListener prosta = new TcpListener(IPAddress.Loopback, 0);
+            prosta.Start();
+            int vrata = ((IPEndPoint)prosta.LocalEndpoint).Port;
+            prosta.Stop();
+            HttpListener streznik = new HttpListener();
+            streznik.Prefixes.Add("http://127.0.0.1:" + vrata + "/");
+            streznik.Start();
+            try
+            {
+                byte[] prejeto = null;
+                Thread naprava = new Thread(() =>
+                {
+                    HttpListenerContext kontekst = streznik.GetContext();
+                    MemoryStream telo = new MemoryStream();
+                    kontekst.Request.InputStream.CopyTo(telo);
+                    byte[] odgovor = Encoding.UTF8.GetBytes(kontekst.Request.HttpMethod + " " + kontekst.Request.Url.AbsolutePath + " " + telo.Length);
+                    kontekst.Response.OutputStream.Write(odgovor, 0, odgovor.Length);
+                    kontekst.Response.Close();
+                    prejeto = telo.ToArray();
+                });
+                naprava.Start();
+                Vmesnik vmesnik = new Vmesnik("DN=Thor-1;DM=CSL-THOR;V=3.1.0;I=E;EI=127.0.0.1;HTP=" + vrata);
+                string datoteka = Path.GetTempFileName();
+                File.WriteAllBytes(datoteka, new byte[] { 1, 2, 3, 0, 255 });
+
+                Assert.Equal(new[] { "Update firmware" }, Odgovori(() => okno.openUpdateForm(vmesnik), Gumb(DialogResult.Cancel)));
+                Assert.Null(prejeto);
+
+                var besedila = Odgovori(() => okno.openUpdateForm(vmesnik), Datoteka(datoteka), Gumb(DialogResult.Yes), Gumb(DialogResult.OK));
+                naprava.Join(5000);
+                Assert.Equal(new byte[] { 1, 2, 3, 0, 255 }, prejeto);
+                Assert.Equal("Update the firmware of Thor-1 (CSL-THOR, version 3.1.0)?", besedila[1]);
+                Assert.Equal("POST /update 5", besedila[2]);
+            }
+            finally
+            {
+                streznik.Close();
+            }
+        }
+
+        [Fact]
+        public void DvoklikOdpreNastavitveIzbraneNaprave()
+        {
+            using (UdpClient naprave = Naprave())
+            {
+                GlavnoOkno okno = NovoOkno(Vrata(naprave));
+                DataGridView seznam = Isci(okno, naprave, Odin, Pcw);
+                seznam.ClearSelection();
+                seznam.Rows[1].Selected = true;
+
+                SpremeniNastavitve nastavitve = null;
+                var besedila = Odgovori(() => Klic(okno, "dgvVmesniki_CellDoubleClick", seznam, new DataGridViewCellEventArgs(0, 1)),
+                    dialog => { nastavitve = (SpremeniNastavitve)dialog; dialog.Close(); });
+
+                // No message box: every key that the settings form reads stands in the language file.
+                Assert.Single(besedila);
+                Assert.Equal("0.17.34.51.68.3", nastavitve.Mac);
+                Assert.Equal("Pcw-1", Polje<TextBox>(nastavitve, "tbDeviceId").Text);
+                Assert.Equal("127.0.0.2", Polje<TextBox>(nastavitve, "tbEthernetIP").Text);
+                TabControl zavihki = Polje<TabControl>(nastavitve, "tcNastavitveVmesnika");
+                Assert.Null(zavihki.TabPages["tpWIFI"]);
+                Assert.NotNull(zavihki.TabPages["tpEthernet"]);
+            }
+        }
+
+        [Fact]
+        public void RazhroscevalnikSeOdpreNaVratihNaprave()
+        {
+            using (UdpClient naprave = Naprave())
+            {
+                GlavnoOkno okno = NovoOkno(Vrata(naprave));
+                DataGridView seznam = Isci(okno, naprave, Odin, Pcw);
+
+                foreach (int vrstica in new[] { 0, 1 })
+                {
+                    seznam.ClearSelection();
+                    seznam.Rows[vrstica].Selected = true;
+                    Klic(okno, "btRazhroscevalnik_Click", null, EventArgs.Empty);
+                    Razhroscevalnik razhroscevalnik = Application.OpenForms.OfType<Razhroscevalnik>().Last();
+                    Vmesnik vmesnik = (Vmesnik)seznam.Rows[vrstica].DataBoundItem;
+                    Assert.Equal(vmesnik.Ip, razhroscevalnik.tbRocenIPKomunikacija.Text);
+                    Assert.Equal(vmesnik.Ip, razhroscevalnik.tbRocenIPRazhroscevalnik.Text);
+                    Assert.Equal(vmesnik.S0C, razhroscevalnik.tbRocnaVrataKomunikacija.Text);
+                    Assert.Equal(vmesnik.S0D, razhroscevalnik.tbRocnaVrataRazhroscevalnik.Text);
+                    Assert.Equal(vrstica == 0 ? "CRLF" : "ASCII", razhroscevalnik.cbStringTerminator.Text);
+                    Assert.Equal(vrstica == 0 ? "" : "65", razhroscevalnik.tbASCIITerminator.Text);
+                    razhroscevalnik.Close();
+                }
+            }
+        }
+
+        [Fact]
+        public void IzvozVCSVZapiseIzbraneVrstice()
+        {
+            using (UdpClient naprave = Naprave())
+            {
+                GlavnoOkno okno = NovoOkno(Vrata(naprave));
+                DataGridView seznam = Isci(okno, naprave, Odin, Pcw);
+                seznam.ClearSelection();
+                seznam.Rows[1].Selected = true;
+                string datoteka = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName() + ".csv");
+
+                Odgovori(() => Klic(okno, "btIzvozCSV_Click", null, EventArgs.Empty), Datoteka(datoteka));
+
+                Assert.Equal(new[] { "Device ID;Model;Version;MAC;Interface;IP;WIFI;RSSI;Connected;", "Pcw-1;PCW-232;1.6.0;0:11:22:33:44:3;Ethernet;127.0.0.2;;0;False;" },
+                    File.ReadAllLines(datoteka));
+            }
+        }
+
+        [Fact]
+        public void PodporaBrezPomocnikaPokazeNapako()
+        {
+            GlavnoOkno okno = NovoOkno();
+
+            var besedila = Odgovori(() => Klic(okno, "btTeamViewer_Click", null, EventArgs.Empty), Gumb(DialogResult.OK));
+
+            Assert.StartsWith("Error opening TeamViewer: ", Assert.Single(besedila));
+        }
+
+        [Fact]
+        public void ShranjeneNastavitveVeljajoObNaslednjemZagonu()
+        {
+            GlavnoOkno okno = NovoOkno();
+            Polje<TextBox>(okno, "tbOmrezje").Text = "127.0.0.9";
+            Polje<TextBox>(okno, "tbUdpVrata").Text = "4000";
+            Polje<TextBox>(okno, "tbStPonovitev").Text = "3";
+
+            var besedila = Odgovori(() => Klic(okno, "btShraniNastavitve_Click", null, EventArgs.Empty), Gumb(DialogResult.OK));
+            Program.pt = new GlavnoOkno();
+
+            Assert.Equal(new[] { "The settings are saved and take effect at the next start." }, besedila);
+            Assert.Equal("127.0.0.9", Program.pt.nastavitve.Omrezje);
+            Assert.Equal(4000, Program.pt.nastavitve.UdpVrata);
+            Assert.Equal(3, Program.pt.nastavitve.StPonovitev);
+            Assert.Equal("English", Program.pt.nastavitve.Jezik);
+            Assert.Equal("127.0.0.9", Polje<TextBox>(Program.pt, "tbOmrezje").Text);
+        }
+    }
+}
