@@ -74,18 +74,22 @@ namespace CyviRo
             this.btIzvozCSV.Image = global::CyviRo.Properties.Resources.csv;
             this.btIzvozCSV.Location = new System.Drawing.Point(364, 12);
             this.btIzvozCSV.Name = "btIzvozCSV";
-            this.btIzvozCSV.Size = new System.Drawing.Size(40, 32);
+            this.btIzvozCSV.Size = new System.Drawing.Size(110, 32);
             this.btIzvozCSV.TabIndex = 2;
+            this.btIzvozCSV.Text = "Export CSV";
+            this.btIzvozCSV.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageBeforeText;
             this.btIzvozCSV.UseVisualStyleBackColor = true;
             this.btIzvozCSV.Click += new System.EventHandler(this.btIzvozCSV_Click);
             // 
             // btTeamViewer
             // 
             this.btTeamViewer.Image = global::CyviRo.Properties.Resources.teamviewer_icon;
-            this.btTeamViewer.Location = new System.Drawing.Point(410, 12);
+            this.btTeamViewer.Location = new System.Drawing.Point(480, 12);
             this.btTeamViewer.Name = "btTeamViewer";
-            this.btTeamViewer.Size = new System.Drawing.Size(40, 32);
+            this.btTeamViewer.Size = new System.Drawing.Size(140, 32);
             this.btTeamViewer.TabIndex = 3;
+            this.btTeamViewer.Text = "Remote support";
+            this.btTeamViewer.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageBeforeText;
             this.btTeamViewer.UseVisualStyleBackColor = true;
             this.btTeamViewer.Click += new System.EventHandler(this.btTeamViewer_Click);
             // 

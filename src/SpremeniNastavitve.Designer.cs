@@ -962,7 +962,7 @@ namespace CyviRo
             this.cbSpremeniGeslo.Size = new System.Drawing.Size(15, 14);
             this.cbSpremeniGeslo.TabIndex = 8;
             this.cbSpremeniGeslo.UseVisualStyleBackColor = true;
-            this.cbSpremeniGeslo.CheckedChanged += new System.EventHandler(this.cbSpremeniGeslo_CheckedChanged_1);
+            this.cbSpremeniGeslo.CheckedChanged += new System.EventHandler(this.cbSpremeniGeslo_CheckedChanged);
             // 
             // tbKljucGeslo
             // 

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Net;
@@ -109,17 +110,32 @@ namespace CyviRo.Tests
                 seznam.Rows[1].Selected = true;
 
                 SpremeniNastavitve nastavitve = null;
+                List<string> vprasanja = null;
                 var besedila = Odgovori(() => Klic(okno, "dgvVmesniki_CellDoubleClick", seznam, new DataGridViewCellEventArgs(0, 1)),
-                    dialog => { nastavitve = (SpremeniNastavitve)dialog; dialog.Close(); });
+                    dialog =>
+                    {
+                        nastavitve = (SpremeniNastavitve)dialog;
+                        Polje<TextBox>(dialog, "tbDeviceId").Text = "Pcw-2";
+                        vprasanja = Odgovori(() => Klic(dialog, "btSaveSettings_Click", null, EventArgs.Empty), Gumb(DialogResult.Yes));
+                        dialog.Close();
+                    });
 
-                // No message box: every key that the settings form reads stands in the language file.
-                Assert.Single(besedila);
+                // Only the form and the save question: every key that the form reads stands in the
+                // language file.
+                Assert.Equal(new[] { "Interface settings: Pcw-1" }, besedila);
+                Assert.Equal(new[] { "Are you sure you want to store the settings to the interface?" }, vprasanja);
+                IPEndPoint posiljatelj = new IPEndPoint(IPAddress.Any, 0);
+                Assert.Equal("SSS0.17.34.51.68.3;P=;DN=Pcw-2;DBG=0\r\n", Encoding.UTF8.GetString(naprave.Receive(ref posiljatelj)));
                 Assert.Equal("0.17.34.51.68.3", nastavitve.Mac);
-                Assert.Equal("Pcw-1", Polje<TextBox>(nastavitve, "tbDeviceId").Text);
                 Assert.Equal("127.0.0.2", Polje<TextBox>(nastavitve, "tbEthernetIP").Text);
                 TabControl zavihki = Polje<TabControl>(nastavitve, "tcNastavitveVmesnika");
                 Assert.Null(zavihki.TabPages["tpWIFI"]);
                 Assert.NotNull(zavihki.TabPages["tpEthernet"]);
+
+                CheckBox spremeniGeslo = Polje<CheckBox>(nastavitve, "cbSpremeniGeslo");
+                spremeniGeslo.Checked = true;
+                spremeniGeslo.Checked = false;
+                Assert.False(Polje<TextBox>(nastavitve, "tbKljucGeslo").Enabled);
             }
         }
 
