@@ -32,6 +32,9 @@ namespace CyviRo
         /// </summary>
         BindingList<Vmesnik> vmesniki = new BindingList<Vmesnik>();
 
+        // The language files, beside the exe.
+        static readonly string mapaJezikov = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Languages");
+
         // Commands go out and the devices' answers come back on this one socket.
         UdpClient udp;
         Thread poslusalec;
@@ -51,7 +54,7 @@ namespace CyviRo
             foreach (NetworkInterface omreznaKartica in NetworkInterface.GetAllNetworkInterfaces())
                 cbEthernetVmesnik.Items.Add(omreznaKartica.Name);
             cbEthernetVmesnik.SelectedItem = nastavitve.EthernetVmesnik;
-            foreach (string datoteka in Directory.GetFiles(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Languages"), "*.ini"))
+            foreach (string datoteka in Directory.GetFiles(mapaJezikov, "*.ini"))
                 cbJezik.Items.Add(Path.GetFileNameWithoutExtension(datoteka));
             cbJezik.SelectedItem = nastavitve.Jezik;
 
@@ -69,7 +72,7 @@ namespace CyviRo
         private void naloziPrevod(string jezik)
         {
             string sekcija = "";
-            foreach (string vrstica in File.ReadAllLines(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Languages", jezik + ".ini")))
+            foreach (string vrstica in File.ReadAllLines(Path.Combine(mapaJezikov, jezik + ".ini")))
             {
                 string v = vrstica.Trim();
                 if (v.StartsWith("[") && v.EndsWith("]"))
@@ -79,7 +82,8 @@ namespace CyviRo
                 }
                 else if (v.Contains("=") && prevod.ContainsKey(sekcija))
                 {
-                    prevod[sekcija][v.Substring(0, v.IndexOf('=')).Trim()] = v.Substring(v.IndexOf('=') + 1).Trim();
+                    int enacaj = v.IndexOf('=');
+                    prevod[sekcija][v.Substring(0, enacaj).Trim()] = v.Substring(enacaj + 1).Trim();
                 }
             }
         }
