@@ -140,6 +140,54 @@ namespace CyviRo.Tests
         }
 
         [Fact]
+        public void TovarniskeNastavitveInPonovniZagonPosljetaUkazPoMac()
+        {
+            using (UdpClient naprave = Naprave())
+            {
+                List<string> vprasanja = new List<string>();
+                UrediNastavitve(naprave, nastavitve =>
+                {
+                    vprasanja.AddRange(Odgovori(() => Klic(nastavitve, "btInicializirajVmesnik_Click", null, EventArgs.Empty), Gumb(DialogResult.No)));
+                    vprasanja.AddRange(Odgovori(() => Klic(nastavitve, "btInicializirajVmesnik_Click", null, EventArgs.Empty), Gumb(DialogResult.Yes)));
+                    Klic(nastavitve, "btResetInterface_Click", null, EventArgs.Empty);
+                });
+
+                Assert.Equal(2, vprasanja.Count);
+                Assert.Equal("Are you sure you want to restore the factory settings of the interface?", vprasanja[0]);
+                IPEndPoint posiljatelj = new IPEndPoint(IPAddress.Any, 0);
+                Assert.Equal("INI0.17.34.51.68.3\r\n", Encoding.UTF8.GetString(naprave.Receive(ref posiljatelj)));
+                Assert.Equal("REB0.17.34.51.68.3\r\n", Encoding.UTF8.GetString(naprave.Receive(ref posiljatelj)));
+            }
+        }
+
+        [Fact]
+        public void IzvozInUvozNastavitevNaprave()
+        {
+            using (UdpClient naprave = Naprave())
+            {
+                string datoteka = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName() + ".xml");
+                SpremeniNastavitve okno = null;
+                UrediNastavitve(naprave, nastavitve =>
+                {
+                    okno = nastavitve;
+                    Odgovori(() => Klic(nastavitve, "btExportSettings_Click", null, EventArgs.Empty), Datoteka(datoteka));
+                    string xml = File.ReadAllText(datoteka);
+                    Assert.Contains("<DeviceId>Pcw-1</DeviceId>", xml);
+                    Assert.Contains("<EIP>127.0.0.2</EIP>", xml);
+                    File.WriteAllText(datoteka, xml.Replace("Pcw-1", "Drugi-1").Replace("127.0.0.2", "127.0.0.7").Replace("0.17.34.51.68.3", "0.17.34.51.68.9"));
+
+                    Assert.Empty(Odgovori(() => Klic(nastavitve, "btImportSettings_Click", null, EventArgs.Empty), Datoteka(datoteka)).Skip(1));
+                });
+
+                Assert.Equal("127.0.0.7", Polje<TextBox>(okno, "tbEthernetIP").Text);
+                Assert.Equal("Pcw-1", Polje<TextBox>(okno, "tbDeviceId").Text);
+                Assert.Equal("0:11:22:33:44:3", Polje<TextBox>(okno, "tbMAC").Text);
+                Assert.Equal("0.17.34.51.68.3", okno.Mac);
+                Assert.Equal("0.17.34.51.68.3", okno.vmesnik.Mac);
+            }
+        }
+
+        [Fact]
         public void RazhroscevalnikSeOdpreNaVratihNaprave()
         {
             using (UdpClient naprave = Naprave())
@@ -162,6 +210,69 @@ namespace CyviRo.Tests
                     Assert.Equal(vrstica == 0 ? "" : "65", razhroscevalnik.tbASCIITerminator.Text);
                     razhroscevalnik.Close();
                 }
+            }
+        }
+
+        [Fact]
+        public void KomunikacijaPosljeUkazSTerminatorjemNapraveInPokazeOdziv()
+        {
+            TcpListener naprava = new TcpListener(IPAddress.Loopback, 0);
+            naprava.Start();
+            try
+            {
+                Razhroscevalnik razhroscevalnik = OdpriRazhroscevalnik("S0C=" + ((IPEndPoint)naprava.LocalEndpoint).Port + ";ST=13");
+                Klic(razhroscevalnik, "btPoveziK_Click", null, EventArgs.Empty);
+                Cakaj(() => naprava.Pending());
+                using (TcpClient povezava = naprava.AcceptTcpClient())
+                {
+                    NetworkStream tok = povezava.GetStream();
+                    tok.ReadTimeout = 5000;
+                    tok.Write(new byte[] { (byte)'O', (byte)'K', 13 }, 0, 3);
+                    RichTextBox odziv = Polje<RichTextBox>(razhroscevalnik, "rtbOdziv");
+                    Cakaj(() => odziv.Text == "OK\\x0D");
+
+                    Polje<TextBox>(razhroscevalnik, "tbUkaz1").Text = "\\x41";
+                    Klic(razhroscevalnik, "btPoslji1_Click", null, EventArgs.Empty);
+                    Assert.Equal("\\x41\r", Preberi(tok, 5));
+                    Polje<CheckBox>(razhroscevalnik, "chShowAndEncodeHex").Checked = true;
+                    Klic(razhroscevalnik, "btPoslji1_Click", null, EventArgs.Empty);
+                    Assert.Equal("A\r", Preberi(tok, 2));
+                }
+                razhroscevalnik.Close();
+            }
+            finally
+            {
+                naprava.Stop();
+            }
+        }
+
+        [Fact]
+        public void RazhroscevalnikPokazeVrsticeNapraveInJihPobrise()
+        {
+            TcpListener naprava = new TcpListener(IPAddress.Loopback, 0);
+            naprava.Start();
+            try
+            {
+                Razhroscevalnik razhroscevalnik = OdpriRazhroscevalnik("S0D=" + ((IPEndPoint)naprava.LocalEndpoint).Port);
+                Klic(razhroscevalnik, "btPoveziR_Click", null, EventArgs.Empty);
+                Cakaj(() => naprava.Pending());
+                using (TcpClient povezava = naprava.AcceptTcpClient())
+                {
+                    byte[] vrstice = Encoding.UTF8.GetBytes("{trx}SRC\r\n{srx}ODGOVOR\r\n");
+                    povezava.GetStream().Write(vrstice, 0, vrstice.Length);
+                    RichTextBox razhroscevanje = Polje<RichTextBox>(razhroscevalnik, "rtbRazhroscevalnik");
+                    Cakaj(() => razhroscevanje.Lines.Count(v => v.Length > 0) == 2);
+
+                    Assert.EndsWith(": TCP=SRC", razhroscevanje.Lines[0]);
+                    Assert.EndsWith(": RS232-1=ODGOVOR", razhroscevanje.Lines[1]);
+                    Klic(razhroscevalnik, "btPobrisiRazhroscevanje_Click", null, EventArgs.Empty);
+                    Assert.Equal("", razhroscevanje.Text);
+                }
+                razhroscevalnik.Close();
+            }
+            finally
+            {
+                naprava.Stop();
             }
         }
 
@@ -210,6 +321,48 @@ namespace CyviRo.Tests
             Assert.Equal(3, Program.pt.nastavitve.StPonovitev);
             Assert.Equal("English", Program.pt.nastavitve.Jezik);
             Assert.Equal("127.0.0.9", Polje<TextBox>(Program.pt, "tbOmrezje").Text);
+        }
+
+        /// <summary>
+        /// Opens SpremeniNastavitve on the listed Pcw device as the double-click does, runs
+        /// dejanje while it is shown, then closes it.
+        /// </summary>
+        static void UrediNastavitve(UdpClient naprave, Action<SpremeniNastavitve> dejanje)
+        {
+            GlavnoOkno okno = NovoOkno(Vrata(naprave));
+            DataGridView seznam = Isci(okno, naprave, Pcw);
+            seznam.Rows[0].Selected = true;
+            Odgovori(() => Klic(okno, "dgvVmesniki_CellDoubleClick", seznam, new DataGridViewCellEventArgs(0, 0)),
+                dialog =>
+                {
+                    dejanje((SpremeniNastavitve)dialog);
+                    dialog.Close();
+                });
+        }
+
+        /// <summary>
+        /// Lists one device on 127.0.0.1 with the given fields and opens Razhroscevalnik on it
+        /// from the main window.
+        /// </summary>
+        static Razhroscevalnik OdpriRazhroscevalnik(string polja)
+        {
+            using (UdpClient naprave = Naprave())
+            {
+                GlavnoOkno okno = NovoOkno(Vrata(naprave));
+                DataGridView seznam = Isci(okno, naprave, "M=0.17.34.51.68.2;DN=Thor-1;DM=CSL-THOR;V=3.1.0;I=E;EI=127.0.0.1;" + polja);
+                seznam.Rows[0].Selected = true;
+                Klic(okno, "btRazhroscevalnik_Click", null, EventArgs.Empty);
+                return Application.OpenForms.OfType<Razhroscevalnik>().Last();
+            }
+        }
+
+        static string Preberi(NetworkStream tok, int dolzina)
+        {
+            byte[] podatki = new byte[dolzina];
+            int prebrano = 0, n;
+            while (prebrano < dolzina && (n = tok.Read(podatki, prebrano, dolzina - prebrano)) > 0)
+                prebrano += n;
+            return Encoding.UTF8.GetString(podatki, 0, prebrano);
         }
     }
 }
