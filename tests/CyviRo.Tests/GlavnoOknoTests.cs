@@ -104,21 +104,14 @@ namespace CyviRo.Tests
         {
             using (UdpClient naprave = Naprave())
             {
-                GlavnoOkno okno = NovoOkno(Vrata(naprave));
-                DataGridView seznam = Isci(okno, naprave, Odin, Pcw);
-                seznam.ClearSelection();
-                seznam.Rows[1].Selected = true;
-
                 SpremeniNastavitve nastavitve = null;
                 List<string> vprasanja = null;
-                var besedila = Odgovori(() => Klic(okno, "dgvVmesniki_CellDoubleClick", seznam, new DataGridViewCellEventArgs(0, 1)),
-                    dialog =>
-                    {
-                        nastavitve = (SpremeniNastavitve)dialog;
-                        Polje<TextBox>(dialog, "tbDeviceId").Text = "Pcw-2";
-                        vprasanja = Odgovori(() => Klic(dialog, "btSaveSettings_Click", null, EventArgs.Empty), Gumb(DialogResult.Yes));
-                        dialog.Close();
-                    });
+                var besedila = UrediNastavitve(naprave, dialog =>
+                {
+                    nastavitve = dialog;
+                    Polje<TextBox>(dialog, "tbDeviceId").Text = "Pcw-2";
+                    vprasanja = Odgovori(() => Klic(dialog, "btSaveSettings_Click", null, EventArgs.Empty), Gumb(DialogResult.Yes));
+                });
 
                 // Only the form and the save question: every key that the form reads stands in the
                 // language file.
@@ -216,64 +209,36 @@ namespace CyviRo.Tests
         [Fact]
         public void KomunikacijaPosljeUkazSTerminatorjemNapraveInPokazeOdziv()
         {
-            TcpListener naprava = new TcpListener(IPAddress.Loopback, 0);
-            naprava.Start();
-            try
+            NaVratihNaprave("S0C={0};ST=13", "btPoveziK_Click", (razhroscevalnik, tok) =>
             {
-                Razhroscevalnik razhroscevalnik = OdpriRazhroscevalnik("S0C=" + ((IPEndPoint)naprava.LocalEndpoint).Port + ";ST=13");
-                Klic(razhroscevalnik, "btPoveziK_Click", null, EventArgs.Empty);
-                Cakaj(() => naprava.Pending());
-                using (TcpClient povezava = naprava.AcceptTcpClient())
-                {
-                    NetworkStream tok = povezava.GetStream();
-                    tok.ReadTimeout = 5000;
-                    tok.Write(new byte[] { (byte)'O', (byte)'K', 13 }, 0, 3);
-                    RichTextBox odziv = Polje<RichTextBox>(razhroscevalnik, "rtbOdziv");
-                    Cakaj(() => odziv.Text == "OK\\x0D");
+                tok.Write(new byte[] { (byte)'O', (byte)'K', 13 }, 0, 3);
+                RichTextBox odziv = Polje<RichTextBox>(razhroscevalnik, "rtbOdziv");
+                Cakaj(() => odziv.Text == "OK\\x0D");
 
-                    Polje<TextBox>(razhroscevalnik, "tbUkaz1").Text = "\\x41";
-                    Klic(razhroscevalnik, "btPoslji1_Click", null, EventArgs.Empty);
-                    Assert.Equal("\\x41\r", Preberi(tok, 5));
-                    Polje<CheckBox>(razhroscevalnik, "chShowAndEncodeHex").Checked = true;
-                    Klic(razhroscevalnik, "btPoslji1_Click", null, EventArgs.Empty);
-                    Assert.Equal("A\r", Preberi(tok, 2));
-                }
-                razhroscevalnik.Close();
-            }
-            finally
-            {
-                naprava.Stop();
-            }
+                Polje<TextBox>(razhroscevalnik, "tbUkaz1").Text = "\\x41";
+                Klic(razhroscevalnik, "btPoslji1_Click", null, EventArgs.Empty);
+                Assert.Equal("\\x41\r", Preberi(tok, 5));
+                Polje<CheckBox>(razhroscevalnik, "chShowAndEncodeHex").Checked = true;
+                Klic(razhroscevalnik, "btPoslji1_Click", null, EventArgs.Empty);
+                Assert.Equal("A\r", Preberi(tok, 2));
+            });
         }
 
         [Fact]
         public void RazhroscevalnikPokazeVrsticeNapraveInJihPobrise()
         {
-            TcpListener naprava = new TcpListener(IPAddress.Loopback, 0);
-            naprava.Start();
-            try
+            NaVratihNaprave("S0D={0}", "btPoveziR_Click", (razhroscevalnik, tok) =>
             {
-                Razhroscevalnik razhroscevalnik = OdpriRazhroscevalnik("S0D=" + ((IPEndPoint)naprava.LocalEndpoint).Port);
-                Klic(razhroscevalnik, "btPoveziR_Click", null, EventArgs.Empty);
-                Cakaj(() => naprava.Pending());
-                using (TcpClient povezava = naprava.AcceptTcpClient())
-                {
-                    byte[] vrstice = Encoding.UTF8.GetBytes("{trx}SRC\r\n{srx}ODGOVOR\r\n");
-                    povezava.GetStream().Write(vrstice, 0, vrstice.Length);
-                    RichTextBox razhroscevanje = Polje<RichTextBox>(razhroscevalnik, "rtbRazhroscevalnik");
-                    Cakaj(() => razhroscevanje.Lines.Count(v => v.Length > 0) == 2);
+                byte[] vrstice = Encoding.UTF8.GetBytes("{trx}SRC\r\n{srx}ODGOVOR\r\n");
+                tok.Write(vrstice, 0, vrstice.Length);
+                RichTextBox razhroscevanje = Polje<RichTextBox>(razhroscevalnik, "rtbRazhroscevalnik");
+                Cakaj(() => razhroscevanje.Lines.Count(v => v.Length > 0) == 2);
 
-                    Assert.EndsWith(": TCP=SRC", razhroscevanje.Lines[0]);
-                    Assert.EndsWith(": RS232-1=ODGOVOR", razhroscevanje.Lines[1]);
-                    Klic(razhroscevalnik, "btPobrisiRazhroscevanje_Click", null, EventArgs.Empty);
-                    Assert.Equal("", razhroscevanje.Text);
-                }
-                razhroscevalnik.Close();
-            }
-            finally
-            {
-                naprava.Stop();
-            }
+                Assert.EndsWith(": TCP=SRC", razhroscevanje.Lines[0]);
+                Assert.EndsWith(": RS232-1=ODGOVOR", razhroscevanje.Lines[1]);
+                Klic(razhroscevalnik, "btPobrisiRazhroscevanje_Click", null, EventArgs.Empty);
+                Assert.Equal("", razhroscevanje.Text);
+            });
         }
 
         [Fact]
@@ -324,15 +289,16 @@ namespace CyviRo.Tests
         }
 
         /// <summary>
-        /// Opens SpremeniNastavitve on the listed Pcw device as the double-click does, runs
-        /// dejanje while it is shown, then closes it.
+        /// Lists Odin and Pcw, opens SpremeniNastavitve on the selected Pcw as the double-click
+        /// does, runs dejanje while it is shown, then closes it. Returns the dialogs' texts.
         /// </summary>
-        static void UrediNastavitve(UdpClient naprave, Action<SpremeniNastavitve> dejanje)
+        static List<string> UrediNastavitve(UdpClient naprave, Action<SpremeniNastavitve> dejanje)
         {
             GlavnoOkno okno = NovoOkno(Vrata(naprave));
-            DataGridView seznam = Isci(okno, naprave, Pcw);
-            seznam.Rows[0].Selected = true;
-            Odgovori(() => Klic(okno, "dgvVmesniki_CellDoubleClick", seznam, new DataGridViewCellEventArgs(0, 0)),
+            DataGridView seznam = Isci(okno, naprave, Odin, Pcw);
+            seznam.ClearSelection();
+            seznam.Rows[1].Selected = true;
+            return Odgovori(() => Klic(okno, "dgvVmesniki_CellDoubleClick", seznam, new DataGridViewCellEventArgs(0, 1)),
                 dialog =>
                 {
                     dejanje((SpremeniNastavitve)dialog);
@@ -341,18 +307,37 @@ namespace CyviRo.Tests
         }
 
         /// <summary>
-        /// Lists one device on 127.0.0.1 with the given fields and opens Razhroscevalnik on it
-        /// from the main window.
+        /// Lists one device on 127.0.0.1 whose polja name a TcpListener's port as {0}, opens
+        /// Razhroscevalnik on it from the main window, presses gumb to connect and runs dejanje
+        /// with the accepted connection.
         /// </summary>
-        static Razhroscevalnik OdpriRazhroscevalnik(string polja)
+        static void NaVratihNaprave(string polja, string gumb, Action<Razhroscevalnik, NetworkStream> dejanje)
         {
-            using (UdpClient naprave = Naprave())
+            TcpListener naprava = new TcpListener(IPAddress.Loopback, 0);
+            naprava.Start();
+            try
             {
-                GlavnoOkno okno = NovoOkno(Vrata(naprave));
-                DataGridView seznam = Isci(okno, naprave, "M=0.17.34.51.68.2;DN=Thor-1;DM=CSL-THOR;V=3.1.0;I=E;EI=127.0.0.1;" + polja);
-                seznam.Rows[0].Selected = true;
-                Klic(okno, "btRazhroscevalnik_Click", null, EventArgs.Empty);
-                return Application.OpenForms.OfType<Razhroscevalnik>().Last();
+                using (UdpClient naprave = Naprave())
+                {
+                    GlavnoOkno okno = NovoOkno(Vrata(naprave));
+                    DataGridView seznam = Isci(okno, naprave, "M=0.17.34.51.68.2;DN=Thor-1;DM=CSL-THOR;V=3.1.0;I=E;EI=127.0.0.1;" + string.Format(polja, ((IPEndPoint)naprava.LocalEndpoint).Port));
+                    seznam.Rows[0].Selected = true;
+                    Klic(okno, "btRazhroscevalnik_Click", null, EventArgs.Empty);
+                }
+                Razhroscevalnik razhroscevalnik = Application.OpenForms.OfType<Razhroscevalnik>().Last();
+                Klic(razhroscevalnik, gumb, null, EventArgs.Empty);
+                Cakaj(() => naprava.Pending());
+                using (TcpClient povezava = naprava.AcceptTcpClient())
+                {
+                    NetworkStream tok = povezava.GetStream();
+                    tok.ReadTimeout = 5000;
+                    dejanje(razhroscevalnik, tok);
+                }
+                razhroscevalnik.Close();
+            }
+            finally
+            {
+                naprava.Stop();
             }
         }
 
