@@ -91,9 +91,11 @@ namespace CyviRo
                         // blocking Connect is overwritten.
                         prekiniR = false;
                         povezavaRPrekinjena = false;
-                        // Status controls are updated from the worker thread without Invoke.
-                        tsslStatuPovezaveR.Text = "Connection with interface IS established";
-                        tsddStatusPovezaveR.Image = Properties.Resources.green_16;
+                        statusStrip1.Invoke(new MethodInvoker(delegate
+                        {
+                            tsslStatuPovezaveR.Text = "Connection with interface IS established";
+                            tsddStatusPovezaveR.Image = Properties.Resources.green_16;
+                        }));
 
                         nsR = new NetworkStream(povezava);
                         srR = new StreamReader(nsR);
@@ -207,8 +209,11 @@ namespace CyviRo
                         Console.WriteLine("konec");
                         try
                         {
-                            tsslStatuPovezaveR.Text = "Connection with interface is NOT established";
-                            tsddStatusPovezaveR.Image = Properties.Resources.red_16;
+                            statusStrip1.Invoke(new MethodInvoker(delegate
+                            {
+                                tsslStatuPovezaveR.Text = "Connection with interface is NOT established";
+                                tsddStatusPovezaveR.Image = Properties.Resources.red_16;
+                            }));
                         }
                         catch (Exception)
                         {
@@ -309,8 +314,11 @@ namespace CyviRo
 
                         prekiniK = false;
                         povezavaKPrekinjena = false;
-                        tsslStatusPovezaveK.Text = "Connection with interface IS established";
-                        tsddStatusPovezaveK.Image = Properties.Resources.green_16;
+                        statusStrip2.Invoke(new MethodInvoker(delegate
+                        {
+                            tsslStatusPovezaveK.Text = "Connection with interface IS established";
+                            tsddStatusPovezaveK.Image = Properties.Resources.green_16;
+                        }));
 
                         nsK = new NetworkStream(povezava);
                         srK = new StreamReader(nsK);
@@ -475,8 +483,11 @@ namespace CyviRo
                         povezavaKPrekinjena = true;
                         try
                         {
-                            tsslStatusPovezaveK.Text = "Connection with interface is NOT established";
-                            tsddStatusPovezaveK.Image = Properties.Resources.red_16;
+                            statusStrip2.Invoke(new MethodInvoker(delegate
+                            {
+                                tsslStatusPovezaveK.Text = "Connection with interface is NOT established";
+                                tsddStatusPovezaveK.Image = Properties.Resources.red_16;
+                            }));
                         }
                         catch (Exception)
                         {
@@ -486,7 +497,7 @@ namespace CyviRo
                     {
                         
                     }
-                    catch (SocketException ex)
+                    catch (Exception ex)
                     {
                         MessageBox.Show(Program.pt.prevod["Messages"]["mErrorRecievingData"]+":\n" + ex.Message, Program.pt.prevod["Messages"]["mError"], MessageBoxButtons.OK, MessageBoxIcon.Error);
                         povezavaKPrekinjena = true;
@@ -561,7 +572,7 @@ namespace CyviRo
                     swK.WriteLine(ukaz);
                     swK.Flush();
                 }
-                catch (IOException ex)
+                catch (Exception ex)
                 {
                     MessageBox.Show(Program.pt.prevod["Messages"]["mErrorSendingData"] + ":\n" + ex.Message, Program.pt.prevod["Messages"]["mError"], MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
@@ -660,8 +671,14 @@ namespace CyviRo
                 return;
             }
             byte[] niz = Encoding.UTF8.GetBytes(tbUkazi.Text);
-            // Write failures throw IOException here and are not caught.
-            nsK.Write(niz, 0, niz.Length);
+            try
+            {
+                nsK.Write(niz, 0, niz.Length);
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(Program.pt.prevod["Messages"]["mErrorSendingData"] + ":\n" + ex.Message, Program.pt.prevod["Messages"]["mError"], MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
         }
 
         private void tbUkaz1_KeyPress(object sender, KeyPressEventArgs e)
