@@ -167,9 +167,16 @@ namespace CyviRo
         {
             // This local shadows the field. loadInterfaceSettings then replaces the field with the
             // imported object, so later saves and exports use the imported values.
-            Vmesnik vmesnik = Vmesnik.ImportSettings();
-            if (vmesnik != null)
-                loadInterfaceSettings(vmesnik, true);
+            try
+            {
+                Vmesnik vmesnik = Vmesnik.ImportSettings();
+                if (vmesnik != null)
+                    loadInterfaceSettings(vmesnik, true);
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(Program.pt.prevod["Messages"]["mErrorLoadingSettings"] + ex.Message, Program.pt.prevod["Messages"]["mError"], MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
         }
 
         /// <summary>
@@ -242,8 +249,7 @@ namespace CyviRo
                     if (band.WifiBand == vmesnik.WBand)
                         cbWIFIBand.SelectedItem = band;
                 }
-                if (vmesnik.WQuickConnect)
-                    cbQuickConnect.Checked = true;
+                cbQuickConnect.Checked = vmesnik.WQuickConnect;
 
                 // Selects only when the value equals one of the combo's items, such as "9600".
                 // Otherwise the selection is unchanged.
@@ -260,8 +266,7 @@ namespace CyviRo
 
                 tbS1TCPCommunicationPort.Text = vmesnik.S1C;
 
-                if (vmesnik.RS485)
-                    cbUseRS485.Checked = true;
+                cbUseRS485.Checked = vmesnik.RS485;
 
                 cbS0ModbusMode.SelectedIndex = vmesnik.ModbusMode;
                 tbS0ModbusAddress.Text = vmesnik.ModbusAddress.ToString();
@@ -358,8 +363,7 @@ namespace CyviRo
 
                 tbHTTPPort.Text = vmesnik.HttpPort;
 
-                if (vmesnik.HttpReturnResponseInJSON)
-                    cbHTTPReturnResponseInJSON.Checked = true;
+                cbHTTPReturnResponseInJSON.Checked = vmesnik.HttpReturnResponseInJSON;
 
                 tbVK1.Text = vmesnik.Vk1;
                 tbVV1.Text = vmesnik.Vv1;

@@ -1327,8 +1327,8 @@ namespace CyviRo
 
         /// <summary>
         /// Returns null when the dialog is cancelled. Properties missing from the file keep their
-        /// defaults from the field initialisers. A malformed file makes Deserialize throw, and the
-        /// reader is then left open.
+        /// defaults from the field initialisers. A malformed file makes Deserialize throw; the
+        /// reader is closed either way.
         /// </summary>
         public static Vmesnik ImportSettings()
         {
@@ -1340,11 +1340,10 @@ namespace CyviRo
             if (ofd.ShowDialog() == System.Windows.Forms.DialogResult.OK)
             {
                 XmlSerializer ser = new XmlSerializer(typeof(Vmesnik));
-                StreamReader reader = new StreamReader(ofd.FileName);
-                Vmesnik serData = (Vmesnik)ser.Deserialize(reader);
-                reader.Close();
-
-                return serData;
+                using (StreamReader reader = new StreamReader(ofd.FileName))
+                {
+                    return (Vmesnik)ser.Deserialize(reader);
+                }
             }
             return null;
         }
