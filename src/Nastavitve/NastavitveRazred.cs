@@ -47,10 +47,12 @@ namespace CyviRo.Nastavitve
         public NastavitveRazred(string omrezje, string udpVrata, string stPonovitev, string ethernetVmesnik, string ipNaslov, string jezik)
         {
             Omrezje = omrezje;
-            // TryParse writes 0 on failure, so a non-numeric port or retry count such as "abc"
-            // replaces the defaults 3108 and 10 with 0.
-            int.TryParse(udpVrata, out this.udpVrata);
-            int.TryParse(stPonovitev, out this.stPonovitev);
+            // A non-numeric port or retry count such as "abc" keeps the defaults 3108 and 10.
+            int vrednost;
+            if (int.TryParse(udpVrata, out vrednost))
+                UdpVrata = vrednost;
+            if (int.TryParse(stPonovitev, out vrednost))
+                StPonovitev = vrednost;
             EthernetVmesnik = ethernetVmesnik;
             IpNaslov = ipNaslov;
             Jezik = jezik;
@@ -99,10 +101,10 @@ namespace CyviRo.Nastavitve
 
                 // spremenljivka xml bere iz datoteke
                 XmlSerializer xml = new XmlSerializer(typeof(NastavitveRazred));
-                StreamReader citalec = new StreamReader(XMLDatoteka);
-                NastavitveRazred vrni = (NastavitveRazred)xml.Deserialize(citalec);
-                citalec.Close();
-                return vrni;
+                using (StreamReader citalec = new StreamReader(XMLDatoteka))
+                {
+                    return (NastavitveRazred)xml.Deserialize(citalec);
+                }
             }
             catch (Exception napaka)
             {

@@ -97,11 +97,11 @@ namespace CyviRo.Tests
     public class NastavitveRazredTests
     {
         [Fact]
-        public void NestevilskaVrataInPonovitveDajo0()
+        public void NestevilskaVrataInPonovitveObdrzitaPrivzeti()
         {
             NastavitveRazred nastavitve = new NastavitveRazred("10.0.0.255", "abc", "", "eth0", "10.0.0.1", "English");
-            Assert.Equal(0, nastavitve.UdpVrata);
-            Assert.Equal(0, nastavitve.StPonovitev);
+            Assert.Equal(3108, nastavitve.UdpVrata);
+            Assert.Equal(10, nastavitve.StPonovitev);
         }
 
         [Fact]
