@@ -16,7 +16,7 @@ namespace CyviRo.Tests
     public class GlavnoOknoTests
     {
         const string Odin = "M=0.17.34.51.68.1;DN=Odin-1;DM=CSL-ODIN;V=2.1.0;I=W;WI=127.0.0.1;SS=Lab;S0C=4001;S0D=4101;ST=1310;HTP=4201";
-        const string Pcw = "M=0.17.34.51.68.3;DN=Pcw-1;DM=PCW-232;V=1.6.0;I=E;EI=127.0.0.2;S0C=4003;S0D=4103;ST=65;HTP=4203";
+        const string Pcw = "M=0.17.34.51.68.3;DN=Pcw-1;DM=PCW-232;V=1.6.0;I=E;EI=127.0.0.2;S0C=4003;S0D=4103;ST=65;HTP=4203;R4=1;HRJ=1;WA=1";
 
         [Fact]
         public void ZagonPreberePrevodInNastavitve()
@@ -167,11 +167,19 @@ namespace CyviRo.Tests
                     string xml = File.ReadAllText(datoteka);
                     Assert.Contains("<DeviceId>Pcw-1</DeviceId>", xml);
                     Assert.Contains("<EIP>127.0.0.2</EIP>", xml);
-                    File.WriteAllText(datoteka, xml.Replace("Pcw-1", "Drugi-1").Replace("127.0.0.2", "127.0.0.7").Replace("0.17.34.51.68.3", "0.17.34.51.68.9"));
+                    File.WriteAllText(datoteka, "<Vmesnik><DeviceId>");
+                    var napaka = Odgovori(() => Klic(nastavitve, "btImportSettings_Click", null, EventArgs.Empty), Datoteka(datoteka), Gumb(DialogResult.OK));
+                    Assert.StartsWith("Error while loading settings:There is an error in XML document", napaka[1]);
 
+                    // The device has RS485, HTTP JSON and quick connect on; the file has them off.
+                    File.WriteAllText(datoteka, xml.Replace("Pcw-1", "Drugi-1").Replace("127.0.0.2", "127.0.0.7").Replace("0.17.34.51.68.3", "0.17.34.51.68.9")
+                        .Replace("<RS485>true", "<RS485>false").Replace("<HttpReturnResponseInJSON>true", "<HttpReturnResponseInJSON>false").Replace("<WQuickConnect>true", "<WQuickConnect>false"));
                     Assert.Empty(Odgovori(() => Klic(nastavitve, "btImportSettings_Click", null, EventArgs.Empty), Datoteka(datoteka)).Skip(1));
                 });
 
+                Assert.False(Polje<CheckBox>(okno, "cbUseRS485").Checked);
+                Assert.False(Polje<CheckBox>(okno, "cbHTTPReturnResponseInJSON").Checked);
+                Assert.False(Polje<CheckBox>(okno, "cbQuickConnect").Checked);
                 Assert.Equal("127.0.0.7", Polje<TextBox>(okno, "tbEthernetIP").Text);
                 Assert.Equal("Pcw-1", Polje<TextBox>(okno, "tbDeviceId").Text);
                 Assert.Equal("0:11:22:33:44:3", Polje<TextBox>(okno, "tbMAC").Text);
@@ -221,6 +229,15 @@ namespace CyviRo.Tests
                 Polje<CheckBox>(razhroscevalnik, "chShowAndEncodeHex").Checked = true;
                 Klic(razhroscevalnik, "btPoslji1_Click", null, EventArgs.Empty);
                 Assert.Equal("A\r", Preberi(tok, 2));
+
+                // An unparsable address is reported, and the program goes on.
+                razhroscevalnik.tbRocenIPKomunikacija.Text = "naprava";
+                var napaka = Odgovori(() =>
+                {
+                    Klic(razhroscevalnik, "btPoveziK_Click", null, EventArgs.Empty);
+                    Cakaj(() => !Polje<Thread>(razhroscevalnik, "tK").IsAlive);
+                }, Gumb(DialogResult.OK));
+                Assert.StartsWith("Error while receiving data:\n", Assert.Single(napaka));
             });
         }
 
