@@ -30,9 +30,8 @@ namespace CyviRo
             // A uint is 4 bytes, matching the native ULONG fields, so offsets are 0, 4 and 8.
             int entrySize = Marshal.SizeOf(dummy);
             byte[] inValue = new byte[entrySize * 3]; // 4 * 3= 12 Bytes
-            // The condition always holds, so onoff is always 1 and this call only ever turns
-            // keep-alive on.
-            BitConverter.GetBytes((uint)((false == false) ? 1u : 0u)).CopyTo(inValue, 0);
+            // onoff is always 1, so this call only ever turns keep-alive on.
+            BitConverter.GetBytes(1u).CopyTo(inValue, 0);
             // Negative values are not rejected; the cast wraps them, so -1 becomes 4294967295 ms.
             BitConverter.GetBytes((uint)KeepAliveTime).CopyTo(inValue, Marshal.SizeOf(dummy));
             BitConverter.GetBytes((uint)KeepAliveInterval).CopyTo(inValue, Marshal.SizeOf(dummy) * 2);
