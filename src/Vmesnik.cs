@@ -793,24 +793,24 @@ namespace CyviRo
         public void nastaviPodatkeSerijskegaVmesnika(string podatkiNastavitevSerijskihVmesnikov)
         {
             // Splits the string into settings. A null argument throws here.
-            string[] nastavitevProstora = podatkiNastavitevSerijskihVmesnikov.Split(';');
-            string[] nastavitevPredmeta = null;
+            string[] nastavitve = podatkiNastavitevSerijskihVmesnikov.Split(';');
+            string[] nastavitev = null;
 
-            for (int i = 0; i < nastavitevProstora.Length; i++)
+            for (int i = 0; i < nastavitve.Length; i++)
             {
-                nastavitevPredmeta = nastavitevProstora[i].Split('=');
+                nastavitev = nastavitve[i].Split('=');
 
                 // A pair is used only if it has exactly one '='. An empty segment, such as one
                 // from a trailing ';', or a value holding a raw '=' is skipped without notice.
                 // Unknown keys are ignored too.
-                if (nastavitevPredmeta.Length == 2)
+                if (nastavitev.Length == 2)
                 {
-                    switch (nastavitevPredmeta[0])
+                    switch (nastavitev[0])
                     {
                         case "MAC":
                         case "M":
                             Macx = "";
-                            string[] mc = nastavitevPredmeta[1].Split('.');
+                            string[] mc = nastavitev[1].Split('.');
                             for (int j = 0; j < mc.Length; j++)
                             {
                                 // Each dot-separated part is a decimal byte printed in uppercase
@@ -820,54 +820,54 @@ namespace CyviRo
                                 Macx += int.Parse(mc[j]).ToString("X");
                                 if (j < mc.Length - 1) Macx += ":";
                             }
-                            Mac = nastavitevPredmeta[1];
+                            Mac = nastavitev[1];
                             break;
 
                         case "CTYPE":
-                            ConnectionType = nastavitevPredmeta[1];
+                            ConnectionType = nastavitev[1];
                             break;
 
                         // Any value except "W" means Ethernet, including an empty one.
                         case "I":
                             ConnectionType = "Ethernet";
-                            if (nastavitevPredmeta[1] == "W") ConnectionType = "WiFi";
+                            if (nastavitev[1] == "W") ConnectionType = "WiFi";
                             break;
 
                         case "EIP":
                         case "EI":
-                            EIP = nastavitevPredmeta[1];
+                            EIP = nastavitev[1];
                             break;
 
                         case "EG":
-                            EGW = nastavitevPredmeta[1];
+                            EGW = nastavitev[1];
                             break;
                         
                         case "MASK":
                             // This shorter key sets the Ethernet and Wi-Fi masks together. A later
                             // EM or WM key still overrides its own side.
-                            EMask = WMask = nastavitevPredmeta[1];
+                            EMask = WMask = nastavitev[1];
                             break;
                         
                         case "GW":
                             // Sets both gateways. A later EG or WG overrides one of them.
-                            EGW = WGW = nastavitevPredmeta[1];
+                            EGW = WGW = nastavitev[1];
                             break;
 
                         case "EM":
-                            EMask = nastavitevPredmeta[1];
+                            EMask = nastavitev[1];
                             break;
 
                         case "ED":
                             // Only "1" changes the flag. Any other value leaves the current value
                             // in place, so parsing again into the same object can turn the flag on
                             // but never off. The same rule applies to WD, WA, S0R, BS and BC.
-                            if (nastavitevPredmeta[1] == "1") EDHCP = true;
+                            if (nastavitev[1] == "1") EDHCP = true;
                             break;
 
                         case "SSID":
                         case "S":
                         case "SS":
-                            SSID = nastavitevPredmeta[1];
+                            SSID = nastavitev[1];
                             break;
 
                         case "WENC":
@@ -876,7 +876,7 @@ namespace CyviRo
                             // to 0 through TryParse's failure result. 0 and 255 both mean no
                             // encryption and are stored as 0. Any code not listed leaves the
                             // previous EncyptionTitle unchanged.
-                            int.TryParse(nastavitevPredmeta[1], out encryptionType);
+                            int.TryParse(nastavitev[1], out encryptionType);
                             switch (EncryptionType)
                             {
                                 case 1:
@@ -905,101 +905,101 @@ namespace CyviRo
 
                         case "WIP":
                         case "WI":
-                            wIP = nastavitevPredmeta[1];
+                            wIP = nastavitev[1];
                             break;
 
                         case "WG":
-                            WGW = nastavitevPredmeta[1];
+                            WGW = nastavitev[1];
                             break;
 
                         case "WM":
-                            WMask = nastavitevPredmeta[1];
+                            WMask = nastavitev[1];
                             break;
 
                         case "WD":
-                            if (nastavitevPredmeta[1] == "1") WDHCP = true;
+                            if (nastavitev[1] == "1") WDHCP = true;
                             break;
 
                         case "WA":
-                            if (nastavitevPredmeta[1] == "1") WQuickConnect = true;
+                            if (nastavitev[1] == "1") WQuickConnect = true;
                             break;
 
                         case "WB":
-                            int.TryParse(nastavitevPredmeta[1], out wBand);
+                            int.TryParse(nastavitev[1], out wBand);
                             break;
 
                         case "SIG":
                         case "R":
-                            int.TryParse(nastavitevPredmeta[1], out rssi);
+                            int.TryParse(nastavitev[1], out rssi);
                             break;
 
                         case "TP":
                             // A failed parse sets txPower to 0 rather than keeping its default of
                             // 4. The same holds for the other TryParse keys, each of which resets
                             // its field to 0.
-                            int.TryParse(nastavitevPredmeta[1], out txPower);
+                            int.TryParse(nastavitev[1], out txPower);
                             break;
 
                         case "SN":
-                            SerialNo = nastavitevPredmeta[1];
+                            SerialNo = nastavitev[1];
                             break;
 
                         case "DN":
-                            DeviceId = nastavitevPredmeta[1];
+                            DeviceId = nastavitev[1];
                             break;
 
                         case "DM":
-                            DeviceModel = nastavitevPredmeta[1];
+                            DeviceModel = nastavitev[1];
                             break;
 
                         case "UDPBC":
                         case "UBC":
                         case "UB":
-                            UDPBC = nastavitevPredmeta[1];
+                            UDPBC = nastavitev[1];
                             break;
 
                         case "S0R":
-                            if (nastavitevPredmeta[1] == "1") S0R = true;
+                            if (nastavitev[1] == "1") S0R = true;
                             break;
 
                         case "TCPCOM0":
                         case "TC0":
                         case "S0C":
-                            S0C = nastavitevPredmeta[1];
+                            S0C = nastavitev[1];
                             break;
 
                         case "TCPDEB0":
                         case "TD0":
                         case "S0D":
-                            S0D = nastavitevPredmeta[1];
+                            S0D = nastavitev[1];
                             break;
 
                         case "TCPCON0":
                         case "S0CS":
                             // Any value except "0", including an empty one, counts as true. R4,
                             // MSU, MRJ, MRE and HRJ use the same rule.
-                            if (nastavitevPredmeta[1] == "0") S0CS = false;
+                            if (nastavitev[1] == "0") S0CS = false;
                             else S0CS = true;
                             break;
 
                         case "BS":
-                            if (nastavitevPredmeta[1] == "1") TcpServerToMqttBridge = true;
+                            if (nastavitev[1] == "1") TcpServerToMqttBridge = true;
                             break;
 
                         case "BC":
-                            if (nastavitevPredmeta[1] == "1") TcpClientToMqttBridge = true;
+                            if (nastavitev[1] == "1") TcpClientToMqttBridge = true;
                             break;
 
                         case "S0BAUD":
                         case "S0BA":
                         case "S0B":
-                            S0Baud = nastavitevPredmeta[1];
+                            S0Baud = nastavitev[1];
                             break;
 
                         case "S0BITS":
                         case "S0BI":
                         case "S0I":
-                            switch (nastavitevPredmeta[1])
+                            switch (nastavitev[1])
                             {
                                 // Codes other than "0"/"1" leave the data bits unchanged.
                                 case "0": S0DataBits = "7"; break;
@@ -1010,7 +1010,7 @@ namespace CyviRo
                         case "S0PARITY":
                         case "S0PA":
                         case "S0P":
-                            switch (nastavitevPredmeta[1])
+                            switch (nastavitev[1])
                             {
                                 case "0": S0Parity = "brez"; break;
                                 case "1": S0Parity = "liha"; break;
@@ -1019,13 +1019,13 @@ namespace CyviRo
                             break;
 
                         case "R4":
-                            if (nastavitevPredmeta[1] == "0") RS485 = false;
+                            if (nastavitev[1] == "0") RS485 = false;
                             else RS485 = true;
                             break;
 
                         case "VER":
                         case "V":
-                            Version = nastavitevPredmeta[1];
+                            Version = nastavitev[1];
                             // The dots are dropped and the digits are read as one integer, so
                             // "1.2.3" gives 123. A version that does not parse gives 0. Different
                             // dot layouts can give the same number, for example "1.23" and "12.3".
@@ -1033,7 +1033,7 @@ namespace CyviRo
                             break;
 
                         case "PR":
-                            switch (nastavitevPredmeta[1])
+                            switch (nastavitev[1])
                             {
                                 case "0": PinRequired = false; break;
                                 case "1": PinRequired = true; break;
@@ -1041,7 +1041,7 @@ namespace CyviRo
                             break;
 
                         case "CSL":
-                            switch (nastavitevPredmeta[1])
+                            switch (nastavitev[1])
                             {
                                 case "0": MqttCSL = false; break;
                                 case "1": MqttCSL = true; break;
@@ -1049,7 +1049,7 @@ namespace CyviRo
                             break;
 
                         case "CSI":
-                            int.TryParse(nastavitevPredmeta[1], out mqttCSLInterface);
+                            int.TryParse(nastavitev[1], out mqttCSLInterface);
                             // The device sends this interface number one higher than the stored
                             // value. With "CSI=2" the result is 1. A missing or non-numeric value
                             // gives TryParse 0, which becomes -1.
@@ -1057,18 +1057,18 @@ namespace CyviRo
                             break;
 
                         case "CUR":
-                            mqttCSLURL = nastavitevPredmeta[1];
+                            mqttCSLURL = nastavitev[1];
                             break;
 
                         case "CPO":
-                            mqttCSLPort = nastavitevPredmeta[1];
+                            mqttCSLPort = nastavitev[1];
                             break;
 
                         case "CGT":
-                            mqttCSLGroupTopic = nastavitevPredmeta[1];
+                            mqttCSLGroupTopic = nastavitev[1];
                             break;
                         case "CWS":
-                            switch (nastavitevPredmeta[1])
+                            switch (nastavitev[1])
                             {
                                 case "0": mqttCSLGroupTopicWithoutSN = false; break;
                                 case "1": mqttCSLGroupTopicWithoutSN = true; break;
@@ -1078,19 +1078,19 @@ namespace CyviRo
                             // ';' and '=' would break the outer split, so inside this value they
                             // arrive as 0x1D and 0x1E and are turned back here. For example
                             // "a<0x1E>b" is stored as "a=b".
-                            S0N = nastavitevPredmeta[1].Replace((char)0x1D, ';').Replace((char)0x1E, '=');
+                            S0N = nastavitev[1].Replace((char)0x1D, ';').Replace((char)0x1E, '=');
                             break;
 
                         case "S1E":
-                            int.TryParse(nastavitevPredmeta[1], out serialPort1Enabled);
+                            int.TryParse(nastavitev[1], out serialPort1Enabled);
                             break;
 
                         case "S1B":
-                            S1Baud = nastavitevPredmeta[1];
+                            S1Baud = nastavitev[1];
                             break;
 
                         case "S1I":
-                            switch (nastavitevPredmeta[1])
+                            switch (nastavitev[1])
                             {
                                 case "0": S1DataBits = "7"; break;
                                 case "1": S1DataBits = "8"; break;
@@ -1101,7 +1101,7 @@ namespace CyviRo
                             // Port 1 uses a different parity code order from port 0 ("1" is "soda"
                             // here but "liha" for S0P). Keep the two switches as they are and do
                             // not merge them.
-                            switch (nastavitevPredmeta[1])
+                            switch (nastavitev[1])
                             {
                                 case "0": S1Parity = "brez"; break;
                                 case "2": S1Parity = "liha"; break;
@@ -1110,172 +1110,172 @@ namespace CyviRo
                             break;
 
                         case "S1C":
-                            S1C = nastavitevPredmeta[1];
+                            S1C = nastavitev[1];
                             break;
 
                         case "CTY":
-                            int.TryParse(nastavitevPredmeta[1], out cty);
+                            int.TryParse(nastavitev[1], out cty);
                             break;
 
                         case "SIP":
-                            SIP = nastavitevPredmeta[1];
+                            SIP = nastavitev[1];
                             break;
 
                         case "SPO":
-                            SPO = nastavitevPredmeta[1];
+                            SPO = nastavitev[1];
                             break;
 
                         case "ST":
-                            ST = nastavitevPredmeta[1];
+                            ST = nastavitev[1];
                             break;
 
                         case "ST1":
-                            ST1 = nastavitevPredmeta[1];
+                            ST1 = nastavitev[1];
                             break;
 
                         case "MQI":
-                            int.TryParse(nastavitevPredmeta[1], out mqttInterface);
+                            int.TryParse(nastavitev[1], out mqttInterface);
                             break;
 
                         case "MQS":
-                            MqttServerIP = nastavitevPredmeta[1];
+                            MqttServerIP = nastavitev[1];
                             break;
 
                         case "MQP":
-                            MqttPort = nastavitevPredmeta[1];
+                            MqttPort = nastavitev[1];
                             break;
 
                         case "MQC":
-                            MqttClientID = nastavitevPredmeta[1];
+                            MqttClientID = nastavitev[1];
                             break;
 
                         case "MQT":
-                            MqttTopic = nastavitevPredmeta[1];
+                            MqttTopic = nastavitev[1];
                             break;
 
                         case "MQQ":
-                            int.TryParse(nastavitevPredmeta[1], out mqttQOS);
+                            int.TryParse(nastavitev[1], out mqttQOS);
                             break;
 
                         case "MQU":
-                            MqttUsername = nastavitevPredmeta[1];
+                            MqttUsername = nastavitev[1];
                             break;
 
                         case "MSU":
-                            if (nastavitevPredmeta[1] == "0") MqttSubscribe = false;
+                            if (nastavitev[1] == "0") MqttSubscribe = false;
                             else MqttSubscribe = true;
                             break;
 
                         case "MRJ":
-                            if (nastavitevPredmeta[1] == "0") MqttReturnResponseInJSON = false;
+                            if (nastavitev[1] == "0") MqttReturnResponseInJSON = false;
                             else MqttReturnResponseInJSON = true;
                             break;
 
                         case "MRE":
-                            if (nastavitevPredmeta[1] == "0") MqttRetainMsg = false;
+                            if (nastavitev[1] == "0") MqttRetainMsg = false;
                             else MqttRetainMsg = true;
                             break;
 
                         case "MLT":
-                            MqttLastWillTopic = nastavitevPredmeta[1];
+                            MqttLastWillTopic = nastavitev[1];
                             break;
 
                         case "MLM":
-                            MqttLastWillMsg = nastavitevPredmeta[1];
+                            MqttLastWillMsg = nastavitev[1];
                             break;
 
                         case "MCM":
-                            MqttMsgOnConnect = nastavitevPredmeta[1];
+                            MqttMsgOnConnect = nastavitev[1];
                             break;
 
                         case "MKA":
-                            int.TryParse(nastavitevPredmeta[1], out mqttKeepAlive);
+                            int.TryParse(nastavitev[1], out mqttKeepAlive);
                             break;
 
                         case "HTP":
-                            httpPort = nastavitevPredmeta[1];
+                            httpPort = nastavitev[1];
                             break;
 
                         case "HRJ":
-                            if (nastavitevPredmeta[1] == "0") HttpReturnResponseInJSON = false;
+                            if (nastavitev[1] == "0") HttpReturnResponseInJSON = false;
                             else HttpReturnResponseInJSON = true;
                             break;
 
                         case "VK1":
-                            Vk1 = nastavitevPredmeta[1];
+                            Vk1 = nastavitev[1];
                             break;
 
                         case "VV1":
-                            Vv1 = nastavitevPredmeta[1];
+                            Vv1 = nastavitev[1];
                             break;
 
                         case "VK2":
-                            Vk2 = nastavitevPredmeta[1];
+                            Vk2 = nastavitev[1];
                             break;
 
                         case "VV2":
-                            Vv2 = nastavitevPredmeta[1];
+                            Vv2 = nastavitev[1];
                             break;
 
                         case "VK3":
-                            Vk3 = nastavitevPredmeta[1];
+                            Vk3 = nastavitev[1];
                             break;
 
                         case "VV3":
-                            Vv3 = nastavitevPredmeta[1];
+                            Vv3 = nastavitev[1];
                             break;
 
                         case "BE":
                             // int.Parse throws on a non-numeric value, unlike the TryParse keys,
                             // so one bad BE, BD, BR, MBM, MBP, MBA or CAP value stops parsing of
                             // the remaining pairs.
-                            bluetoothEnabled = int.Parse(nastavitevPredmeta[1]);
+                            bluetoothEnabled = int.Parse(nastavitev[1]);
                             break;
 
                         case "BD":
-                            bluetoothDebug = int.Parse(nastavitevPredmeta[1]);
+                            bluetoothDebug = int.Parse(nastavitev[1]);
                             break;
 
                         case "BP":
-                            bluetoothPIN = nastavitevPredmeta[1];
+                            bluetoothPIN = nastavitev[1];
                             break;
 
                         case "BR":
-                            bluetoothRedirect = int.Parse(nastavitevPredmeta[1]);
+                            bluetoothRedirect = int.Parse(nastavitev[1]);
                             break;
 
                         case "BST":
-                            bluetoothST = nastavitevPredmeta[1];
+                            bluetoothST = nastavitev[1];
                             break;
 
                         case "DNS":
-                            DNS = nastavitevPredmeta[1];
+                            DNS = nastavitev[1];
                             break;
 
                         case "MBM":
-                            ModbusMode = int.Parse(nastavitevPredmeta[1]);
+                            ModbusMode = int.Parse(nastavitev[1]);
                             break;
 
                         case "MBP":
-                            ModbusPort = int.Parse(nastavitevPredmeta[1]);
+                            ModbusPort = int.Parse(nastavitev[1]);
                             break;
 
                         case "MBA":
-                            ModbusAddress = int.Parse(nastavitevPredmeta[1]);
+                            ModbusAddress = int.Parse(nastavitev[1]);
                             break;
 
                         case "OTP":
-                            otp = nastavitevPredmeta[1];
+                            otp = nastavitev[1];
                             break;
 
                         case "DBG":
-                            if (nastavitevPredmeta[1] == "1") Debug = true; else Debug = false;
+                            if (nastavitev[1] == "1") Debug = true; else Debug = false;
                             break;
                         case "AST":
-                            if (nastavitevPredmeta[1] == "1") MqttS0AppendStringTerminator = true; else MqttS0AppendStringTerminator = false;
+                            if (nastavitev[1] == "1") MqttS0AppendStringTerminator = true; else MqttS0AppendStringTerminator = false;
                             break;
                         case "CAP":
-                            CustomApp = int.Parse(nastavitevPredmeta[1]);
+                            CustomApp = int.Parse(nastavitev[1]);
                             break;
 
                     }
