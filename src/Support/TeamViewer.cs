@@ -30,11 +30,11 @@ namespace CyviRo.Support
                 // subfolder.
                 zagon.FileName = potDoAplikacije + "\\Support\\" + imeExeDatoteke;
                 zagon.WindowStyle = ProcessWindowStyle.Normal;
-                using (Process zagonniZaganjalnik = Process.Start(zagon))
+                using (Process proces = Process.Start(zagon))
                 {
                     // Blocks the calling thread until the helper exits. Start failures are shown
                     // in a message box, not thrown.
-                    zagonniZaganjalnik.WaitForExit();
+                    proces.WaitForExit();
                 }
             }
             catch (Exception napaka)
