@@ -443,7 +443,7 @@ namespace CyviRo
                                                 // ReverseParseString regardless of the hex checkbox,
                                                 // so control bytes in raw mode always show as "\x.."
                                                 // and no newline is added between chunks.
-                                                rtbOdziv.AppendText(ReverseParseString(System.Text.Encoding.Default.GetString(buffer).ToString()));
+                                                rtbOdziv.AppendText(ReverseParseString(System.Text.Encoding.Default.GetString(buffer)));
                                             }));
                                         }
                                     }

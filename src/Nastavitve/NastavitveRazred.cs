@@ -13,7 +13,7 @@ namespace CyviRo.Nastavitve
         /// Settings live beside the executable in Settings\settings.xml; the path is fixed when the
         /// class is first used.
         /// </summary>
-        public static string XMLDatoteka = Application.StartupPath.ToString() + "\\Settings\\settings.xml";
+        public static string XMLDatoteka = Application.StartupPath + "\\Settings\\settings.xml";
         private string omrezje = "255.255.255.255";
         private int udpVrata = 3108;
         private int stPonovitev = 10;
@@ -93,7 +93,7 @@ namespace CyviRo.Nastavitve
                     Directory.CreateDirectory(Path.GetDirectoryName(XMLDatoteka));
 
                     // Našteje prazna polja v XML datoteko
-                    XmlSerializer serializer = new XmlSerializer(new NastavitveRazred().GetType());
+                    XmlSerializer serializer = new XmlSerializer(typeof(NastavitveRazred));
                     StreamWriter writer = new StreamWriter(XMLDatoteka);
                     serializer.Serialize(writer, new NastavitveRazred());
                     writer.Close();
