@@ -36,7 +36,7 @@ namespace CyviRo
             // there.
             inicializirajJezik();
             this.cbWIFIBand.DataSource = wifiBands.bands;
-            this.cbWIFIBand.DisplayMember = "wifiBandTitle";
+            this.cbWIFIBand.DisplayMember = "WifiBandTitle";
         }
 
         private void cbSpremeniGeslo_CheckedChanged(object sender, EventArgs e)
