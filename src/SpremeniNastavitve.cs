@@ -190,13 +190,12 @@ namespace CyviRo
             // shown.
             try
             {
-                string mac = Mac;
                 // Must be assigned before cbCSL's CheckedChanged can fire further down, because
                 // that handler reads vmesnik.PinRequired.
                 this.vmesnik = vmesnik;
                 // An imported object is stamped with this form's MAC, so a settings file taken
                 // from another device targets the one being edited.
-                vmesnik.Mac = mac;
+                vmesnik.Mac = Mac;
                 // On import the identity fields (ID, serial, firmware, MAC) stay those of the
                 // connected device. The Ethernet save also parses tbVerzija, so it must keep
                 // reflecting the real firmware.
